@@ -54,16 +54,16 @@ namespace PulseCounter.Tests
 
         public void Start()
         {
-            ManualResetEventSlim loaded = new ManualResetEventSlim();
+            ManualResetEventSlim shown = new ManualResetEventSlim();
             ui = new Thread(() =>
             {
                 form = new formMain();
-                form.Load += (s, e) => loaded.Set();
+                form.Shown += (s, e) => shown.Set();
                 Application.Run(form);
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Assert.True(loaded.Wait(10000));
+            Assert.True(shown.Wait(10000));
         }
 
         public T On<T>(Func<T> func)
@@ -135,6 +135,11 @@ namespace PulseCounter.Tests
             {
                 On(() => { form.Close(); return 0; });
                 ui.Join();
+                // The fonts of the closed forms are finalized here, while no form is drawing: the
+                // text layout under Mono's GDI+ may not run on two threads at once.
+                form = null;
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             }
             if (socat != null && !socat.HasExited)
                 Unplug();
