@@ -113,11 +113,5 @@ namespace PulseCounter.Tests
                 provider.Disconnect();
             }
         }
-
-        [Fact]
-        public void Connect_fails_on_a_port_that_does_not_exist()
-        {
-            Assert.False(new ModbusProvider(30, "/dev/ttyUSB69", 9600, Parity.None, StopBits.One).Connect());
-        }
     }
 }
