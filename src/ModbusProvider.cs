@@ -138,7 +138,7 @@ namespace PulseCounter
             frame[7] = (byte)(crc >> 8);
 
             int expected = (request.function == 3) ? 5 + request.value * 2 : 8;
-            byte[] reply = new byte[Math.Max(expected, 5)];
+            byte[] reply = new byte[expected];
             int received = 0;
             try
             {

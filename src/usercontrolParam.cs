@@ -26,9 +26,9 @@ namespace PulseCounter
                 // Сетевой адрес
                 modbus_provider.ModbusAddRequest(3, 0, 1, new ModbusResponceProc(UpdateUINetAddress));
                 // Наличие каналов
-                modbus_provider.ModbusAddRequest(3, 207, 7, new ModbusResponceProc(UpdateUIChannels));
+                modbus_provider.ModbusAddRequest(3, 207, 7, new ModbusResponceProc(UpdateUIChecks), new ModbasParam { arg_3 = 207 });
                 // Контроль линии NAMUR
-                modbus_provider.ModbusAddRequest(3, 256, 4, new ModbusResponceProc(UpdateUINamurSetting));
+                modbus_provider.ModbusAddRequest(3, 256, 4, new ModbusResponceProc(UpdateUIChecks), new ModbasParam { arg_3 = 256 });
             }
         }
 
@@ -41,44 +41,38 @@ namespace PulseCounter
             });
         }
 
-        private async void UpdateUIChannels(int[] result, ModbasParam param)
+        /// <summary>
+        /// The check boxes of the registers from first_register on: 207-213 channels and alarm
+        /// inputs present, 256-259 NAMUR line check; 1 = on.
+        /// </summary>
+        private CheckBox[] CheckBoxes(uint first_register)
         {
-            await dispatcher_ui.InvokeAsync(() =>
-            {
-                CheckBox[] boxes = ChannelBoxes();
-                for (int i = 0; i < boxes.Length; i++)
-                    boxes[i].Checked = result[i] == 1;
-            });
-        }
-
-        private async void UpdateUINamurSetting(int[] result, ModbasParam param)
-        {
-            await dispatcher_ui.InvokeAsync(() =>
-            {
-                CheckBox[] boxes = NamurBoxes();
-                for (int i = 0; i < boxes.Length; i++)
-                    boxes[i].Checked = result[i] == 1;
-            });
-        }
-
-        private CheckBox[] ChannelBoxes()
-        {
-            return new CheckBox[] { checkChannel_1, checkChannel_2, checkChannel_3, checkChannel_4, checkAlarm_1, checkAlarm_2, checkAlarm_3 };
-        }
-
-        private CheckBox[] NamurBoxes()
-        {
+            if (first_register == 207)
+                return new CheckBox[] { checkChannel_1, checkChannel_2, checkChannel_3, checkChannel_4, checkAlarm_1, checkAlarm_2, checkAlarm_3 };
             return new CheckBox[] { checkNamur_1, checkNamur_2, checkNamur_3, checkNamur_4 };
+        }
+
+        private async void UpdateUIChecks(int[] result, ModbasParam param)
+        {
+            await dispatcher_ui.InvokeAsync(() =>
+            {
+                CheckBox[] boxes = CheckBoxes(param.arg_3);
+                for (int i = 0; i < boxes.Length; i++)
+                    boxes[i].Checked = result[i] == 1;
+            });
+        }
+
+        private void WriteChecks(ushort first_register)
+        {
+            CheckBox[] boxes = CheckBoxes(first_register);
+            for (int i = 0; i < boxes.Length; i++)
+                modbus_provider.ModbusAddRequest(6, (ushort)(first_register + i), (ushort)(boxes[i].Checked ? 1 : 0));
         }
 
         private void buttonParamWrite_Click(object sender, EventArgs e)
         {
-            CheckBox[] channels = ChannelBoxes();
-            for (int i = 0; i < channels.Length; i++)
-                modbus_provider.ModbusAddRequest(6, (ushort)(207 + i), (ushort)(channels[i].Checked ? 1 : 0));
-            CheckBox[] namur = NamurBoxes();
-            for (int i = 0; i < namur.Length; i++)
-                modbus_provider.ModbusAddRequest(6, (ushort)(256 + i), (ushort)(namur[i].Checked ? 1 : 0));
+            WriteChecks(207);
+            WriteChecks(256);
 
             // The device answers at its new address after this write, so it goes last and the
             // connection is then dropped: the user opens the device at the new address.

@@ -26,7 +26,7 @@ namespace PulseCounter.Stubs
             ModbusDevice device = new ModbusDevice();
             device.Load(args[0]);
             Console.WriteLine("device at address " + device.registers[0] + " and 250 on " + args[1]);
-            device.Serve(args[1]);
+            device.Start(args[1]).Join();
         }
 
         /// <summary>
@@ -47,18 +47,17 @@ namespace PulseCounter.Stubs
             }
         }
 
-        public void Start(string path)
+        public Thread Start(string path)
         {
             port = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-            Thread thread = new Thread(() => Serve(null));
+            Thread thread = new Thread(Serve);
             thread.IsBackground = true;
             thread.Start();
+            return thread;
         }
 
-        private void Serve(string path)
+        private void Serve()
         {
-            if (path != null)
-                port = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
             List<byte> frame = new List<byte>();
             byte[] buffer = new byte[256];
             Stopwatch silence = Stopwatch.StartNew();
