@@ -85,9 +85,9 @@ namespace PulseCounter
             }
         }
 
-        public void ModbusAddRequest(byte function, ushort address, ushort value, ModbusResponceProc proc = null, ModbasParam param = default(ModbasParam))
+        public void ModbusAddRequest(byte function, ushort address, ushort value, ModbusResponceProc proc = null, ModbasParam param = default(ModbasParam), ModbusErrorTimeout timeout = null)
         {
-            requests.Add(new ModbusRequest { function = function, address = address, value = value, proc = proc, param = param });
+            requests.Add(new ModbusRequest { function = function, address = address, value = value, proc = proc, param = param, timeout = timeout });
         }
 
         public void ModbusAddRequest(byte function, ushort address, ushort value, ModbusResponceProc proc, ModbusErrorTimeout timeout)

@@ -76,6 +76,7 @@ namespace PulseCounter
             System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
             path.AddEllipse(0, 0, labelDeviceStatus.Width, labelDeviceStatus.Height);
             Region reg = new Region(path);
+            path.Dispose();
             labelDeviceStatus.Region = reg;
         }
         public void MAC_Handler()
@@ -244,6 +245,8 @@ namespace PulseCounter
                 if (res == DialogResult.Yes)
                 {
                     bool ok = false;
+                    if (modbus_test != null)
+                        modbus_test.Disconnect();
                     modbus_test = new ModbusProvider(250, comboUartPorts.Text, 9600, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One);
                     if (modbus_test != null)
                     {

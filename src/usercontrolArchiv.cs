@@ -43,9 +43,10 @@ namespace PulseCounter
             else
             {
                 // Closing here flushes a partly written report if the panel is disabled before all
-                // replies arrive.
+                // replies arrive; the replies that come later are not written.
                 if(file_writer != null)
                     file_writer.Close();
+                file_writer = null;
             }
         }
 
@@ -69,6 +70,9 @@ namespace PulseCounter
         private void buttonArchivShow_Click(object sender, EventArgs e)
         {
             DateTime start_dt, stop_dt;
+            // A report still being built keeps its file and its count until its last reply.
+            if (file_writer != null)
+                return;
             try
             {
                 // DateTime throws if the day does not exist in the chosen month, for example 31
@@ -155,8 +159,10 @@ namespace PulseCounter
                             param.arg_4 = 0;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + ":" + loop_dt.Hour + "::";
                             // Replies come back through the provider's callbacks, so this method
-                            // returns before any data is written.
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            // returns before any data is written. A request with no valid answer
+                            // goes to its callback with no registers, so its record is still counted.
+                            ModbasParam sent = param;
+                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
                             loop_dt = loop_dt.AddHours(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 1);
 
@@ -187,7 +193,8 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 1;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + ":" + loop_dt.Hour + "\t";
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            ModbasParam sent = param;
+                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
                             loop_dt = loop_dt.AddHours(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 1);
                             progressReport.Value++;
@@ -220,7 +227,8 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 2;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + "\t";
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            ModbasParam sent = param;
+                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
                             loop_dt = loop_dt.AddDays(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 2);
                             progressReport.Value++;
@@ -254,7 +262,8 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 3;
                             param.arg_5 = name_mnth[loop_dt.Month-1] + " " + loop_dt.Year + "\t";
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            ModbasParam sent = param;
+                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
                             loop_dt = loop_dt.AddMonths(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 3);
                             progressReport.Value++;
@@ -269,19 +278,16 @@ namespace PulseCounter
         }
         /// <summary>
         /// First stage of each record: reads the two timestamp registers, low word first. If the
-        /// key differs from the one requested, the record is still read, but it is written out as
-        /// "no data". For every set bit in the channel mask, one follow-up read is queued for that
-        /// channel's slice after the timestamp.
+        /// key differs from the one requested or was not read, the record is still read, but it is
+        /// written out as "no data". For every set bit in the channel mask, one follow-up read is
+        /// queued for that channel's slice after the timestamp.
         /// </summary>
         void ArchiveCheckDateTime(int[] result, ModbasParam param)
         {
-            if (result.Length < 2)
-                return;
-
             bool is_data_time = true;
             // result[0] is the low word, matching the order in which GetTimestampFromDateTime's
-            // key is compared.
-            uint timestamp = (uint)(result[1] << 16 | result[0]);
+            // key is compared. A key that was not read is 0, which no record has.
+            uint timestamp = (result.Length < 2) ? 0 : (uint)(result[1] << 16 | result[0]);
             if (timestamp != param.arg_1)
             {
                 is_data_time = false;
@@ -302,26 +308,26 @@ namespace PulseCounter
                         // Half-hourly and hourly records keep 6 registers per channel after the 2
                         // timestamp registers. Channel 2 of a record at 21364 is read from 21364 +
                         // 2 + 6 = 21372.
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHalfHourView), par);
+                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHalfHourView), par, new ModbusErrorTimeout(() => UpdateUIArchiveHalfHourView(new int[0], par)));
                     }
                     else
                         if (param.arg_4 == 1)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHourView), par);
+                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHourView), par, new ModbusErrorTimeout(() => UpdateUIArchiveHourView(new int[0], par)));
                     }
                     else
                         if (param.arg_4 == 2)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
                         // Daily and monthly records keep only 4 registers per channel.
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
+                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par, new ModbusErrorTimeout(() => UpdateUIArchiveMonthDayView(new int[0], par)));
                     }
                     else
                         if (param.arg_4 == 3)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
+                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par, new ModbusErrorTimeout(() => UpdateUIArchiveMonthDayView(new int[0], par)));
                     }
                     dispatcher_ui.InvokeAsync(() =>
                     {
@@ -341,9 +347,11 @@ namespace PulseCounter
         async void UpdateUIArchiveHalfHourView(int[] result, ModbasParam param)
         {
             if (result.Length < 6)
-                return;
+                param.arg_2 = 0;
             await dispatcher_ui.InvokeAsync(() =>
             {
+                if (file_writer == null)
+                    return;
                 string s = (param.arg_5 + "00-29" + "\t" + param.arg_1.ToString() + "\t");
                 file_writer.WriteLine(s + (param.arg_2 == 0 ? "нет данных" : ((uint)mbregtouint32(result[0], result[1]) ).ToString()));
                 s = (param.arg_5 + "30-59" + "\t" + param.arg_1.ToString() + "\t");
@@ -355,10 +363,15 @@ namespace PulseCounter
         async void UpdateUIArchiveHourView(int[] result, ModbasParam param)
         {
             if (result.Length < 6)
-                return;
+            {
+                param.arg_2 = 0;
+                result = new int[6];
+            }
 
             await dispatcher_ui.InvokeAsync(() =>
             {
+                if (file_writer == null)
+                    return;
                 // An hour is the sum of its two half-hour counts.
                 uint total = (uint)( mbregtouint32(result[0], result[1]) + mbregtouint32(result[2], result[3]) );
                 uint tariff = (uint)mbregtouint32(result[4], result[5]);
@@ -370,17 +383,19 @@ namespace PulseCounter
         async void UpdateUIArchiveMonthDayView(int[] result, ModbasParam param)
         {
             if (result.Length < 4)
-                return;
+                param.arg_2 = 0;
             await dispatcher_ui.InvokeAsync(() =>
             {
+                if (file_writer == null)
+                    return;
                 file_writer.WriteLine(param.arg_5 + (param.arg_2 == 0 ? "нет данных" : ((uint)mbregtouint32(result[0], result[1]) ).ToString()) + "\t\t" + (param.arg_2 == 0 ? "нет данных" : "\t" + ((uint)mbregtouint32(result[2], result[3]) ).ToString()));
                 CheckCloseFileWriter();
             });
         }
 
         /// <summary>
-        /// Must be called exactly once per data reply. Only the reply that brings the count to
-        /// count_request closes the file and opens it in Notepad.
+        /// Must be called exactly once per data request, answered or not. Only the reply that brings
+        /// the count to count_request closes the file and opens it in Notepad.
         /// </summary>
         void CheckCloseFileWriter()
         {

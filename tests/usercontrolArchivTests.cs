@@ -45,15 +45,28 @@ namespace PulseCounter.Tests
             });
         }
 
-        private static string[] Report(Rig rig, DateTime from, DateTime to, int channel, string detail)
+        /// <summary>
+        /// Chooses the report and returns the name of its file.
+        /// </summary>
+        private static string Choose(Rig rig, DateTime from, DateTime to, int channel, string detail)
         {
             Choose(rig, from.Year, from.Month, from.Day, from.Hour, "_From");
             Choose(rig, to.Year, to.Month, to.Day, to.Hour, "_To");
             rig.On(() => rig.Find<ComboBox>("comboBoxChannel").SelectedIndex = channel - 1);
             rig.On(() => rig.Find<ComboBox>("comboArchivDetail").SelectedIndex = Array.IndexOf(details, detail));
+            return from.ToString("ddMMyyyy") + "_" + to.ToString("ddMMyyyy") + "_" + channel + "_" + detail + ".txt";
+        }
+
+        private static string[] Report(Rig rig, DateTime from, DateTime to, int channel, string detail)
+        {
+            string file = Choose(rig, from, to, channel, detail);
             rig.Click("buttonArchivShow");
+            return Written(rig, file);
+        }
+
+        private static string[] Written(Rig rig, string file)
+        {
             Assert.Equal("Отчет сформирован.", rig.Dialog());
-            string file = from.ToString("ddMMyyyy") + "_" + to.ToString("ddMMyyyy") + "_" + channel + "_" + detail + ".txt";
             string[] lines = File.ReadAllLines(file, Encoding.GetEncoding(1251));
             File.Delete(file);
             return lines;
@@ -116,6 +129,31 @@ namespace PulseCounter.Tests
                 Record(rig, 46848, 0x1A010000, 0, 0, 0, 0, 0, 0, 12000, 90);
                 Assert.Equal(new[] { "декабрь 2025\t4\t105536\t\t\t400", "январь 2026\t4\t12000\t\t\t90" },
                     Report(rig, new DateTime(2025, 12, 20, 0, 0, 0), new DateTime(2026, 1, 20, 0, 0, 0), 4, "МЕСЯЧНЫЙ"));
+            }
+        }
+
+        [Fact]
+        public void A_report_the_device_does_not_answer_is_completed_with_no_data()
+        {
+            using (Rig rig = Archive())
+            {
+                rig.device.registers[0] = 31;
+                Assert.Equal(new[] { new DateTime(2026, 12, 13).ToShortDateString() + ":10\t1\tнет данных\t\tнет данных" },
+                    Report(rig, new DateTime(2026, 12, 13, 10, 0, 0), new DateTime(2026, 12, 13, 10, 0, 0), 1, "ЧАСОВОЙ"));
+            }
+        }
+
+        [Fact]
+        public void A_second_press_while_a_report_is_built_is_ignored()
+        {
+            using (Rig rig = Archive())
+            {
+                Record(rig, 46354, 0x1A0C0D00, 2500, 15);
+                DateTime day = new DateTime(2026, 12, 13, 5, 0, 0);
+                string file = Choose(rig, day, day, 1, "СУТОЧНЫЙ");
+                Button show = rig.Find<Button>("buttonArchivShow");
+                rig.On(() => { show.PerformClick(); show.PerformClick(); return 0; });
+                Assert.Equal(new[] { day.ToShortDateString() + "\t1\t2500\t\t\t15" }, Written(rig, file));
             }
         }
 
