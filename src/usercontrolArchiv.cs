@@ -159,10 +159,8 @@ namespace PulseCounter
                             param.arg_4 = 0;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + ":" + loop_dt.Hour + "::";
                             // Replies come back through the provider's callbacks, so this method
-                            // returns before any data is written. A request with no valid answer
-                            // goes to its callback with no registers, so its record is still counted.
-                            ModbasParam sent = param;
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
+                            // returns before any data is written.
+                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddHours(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 1);
 
@@ -193,8 +191,7 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 1;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + ":" + loop_dt.Hour + "\t";
-                            ModbasParam sent = param;
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
+                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddHours(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 1);
                             progressReport.Value++;
@@ -227,8 +224,7 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 2;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + "\t";
-                            ModbasParam sent = param;
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
+                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddDays(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 2);
                             progressReport.Value++;
@@ -262,8 +258,7 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 3;
                             param.arg_5 = name_mnth[loop_dt.Month-1] + " " + loop_dt.Year + "\t";
-                            ModbasParam sent = param;
-                            modbus_provider.ModbusAddRequest(3, addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param, new ModbusErrorTimeout(() => ArchiveCheckDateTime(new int[0], sent)));
+                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddMonths(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 3);
                             progressReport.Value++;
@@ -276,6 +271,15 @@ namespace PulseCounter
                     return;
             }
         }
+        /// <summary>
+        /// Queues a read whose failure goes to the same callback with no registers, so each record
+        /// is counted whether the device answers or not.
+        /// </summary>
+        void ArchiveAddRequest(ushort address, ushort count, ModbusResponceProc proc, ModbasParam param)
+        {
+            modbus_provider.ModbusAddRequest(3, address, count, proc, param, new ModbusErrorTimeout(() => proc(new int[0], param)));
+        }
+
         /// <summary>
         /// First stage of each record: reads the two timestamp registers, low word first. If the
         /// key differs from the one requested or was not read, the record is still read, but it is
@@ -308,26 +312,26 @@ namespace PulseCounter
                         // Half-hourly and hourly records keep 6 registers per channel after the 2
                         // timestamp registers. Channel 2 of a record at 21364 is read from 21364 +
                         // 2 + 6 = 21372.
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHalfHourView), par, new ModbusErrorTimeout(() => UpdateUIArchiveHalfHourView(new int[0], par)));
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHalfHourView), par);
                     }
                     else
                         if (param.arg_4 == 1)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHourView), par, new ModbusErrorTimeout(() => UpdateUIArchiveHourView(new int[0], par)));
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHourView), par);
                     }
                     else
                         if (param.arg_4 == 2)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
                         // Daily and monthly records keep only 4 registers per channel.
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par, new ModbusErrorTimeout(() => UpdateUIArchiveMonthDayView(new int[0], par)));
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
                     }
                     else
                         if (param.arg_4 == 3)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
-                        modbus_provider.ModbusAddRequest(3, (ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par, new ModbusErrorTimeout(() => UpdateUIArchiveMonthDayView(new int[0], par)));
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
                     }
                     dispatcher_ui.InvokeAsync(() =>
                     {
