@@ -92,7 +92,7 @@ namespace PulseCounter
 
         public void ModbusAddRequest(byte function, ushort address, ushort value, ModbusResponceProc proc, ModbusErrorTimeout timeout)
         {
-            requests.Add(new ModbusRequest { function = function, address = address, value = value, proc = proc, timeout = timeout });
+            ModbusAddRequest(function, address, value, proc, default(ModbasParam), timeout);
         }
 
         private void WorkerLoop(BlockingCollection<ModbusRequest> queue, CancellationToken stop)
