@@ -160,7 +160,7 @@ namespace PulseCounter
                             param.arg_5 = loop_dt.Date.ToShortDateString() + ":" + loop_dt.Hour + "::";
                             // Replies come back through the provider's callbacks, so this method
                             // returns before any data is written.
-                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            ArchiveAddRequest(addr_reg, 2, new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddHours(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 1);
 
@@ -191,7 +191,7 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 1;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + ":" + loop_dt.Hour + "\t";
-                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            ArchiveAddRequest(addr_reg, 2, new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddHours(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 1);
                             progressReport.Value++;
@@ -224,7 +224,7 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 2;
                             param.arg_5 = loop_dt.Date.ToShortDateString() + "\t";
-                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            ArchiveAddRequest(addr_reg, 2, new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddDays(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 2);
                             progressReport.Value++;
@@ -258,7 +258,7 @@ namespace PulseCounter
                             param.arg_3 = addr_reg;
                             param.arg_4 = 3;
                             param.arg_5 = name_mnth[loop_dt.Month-1] + " " + loop_dt.Year + "\t";
-                            ArchiveAddRequest(addr_reg, (ushort)(2), new ModbusResponceProc(ArchiveCheckDateTime), param);
+                            ArchiveAddRequest(addr_reg, 2, new ModbusResponceProc(ArchiveCheckDateTime), param);
                             loop_dt = loop_dt.AddMonths(1);
                             req_dt = GetTimestampFromDateTime(loop_dt, 3);
                             progressReport.Value++;
@@ -312,26 +312,26 @@ namespace PulseCounter
                         // Half-hourly and hourly records keep 6 registers per channel after the 2
                         // timestamp registers. Channel 2 of a record at 21364 is read from 21364 +
                         // 2 + 6 = 21372.
-                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHalfHourView), par);
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), 6, new ModbusResponceProc(UpdateUIArchiveHalfHourView), par);
                     }
                     else
                         if (param.arg_4 == 1)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
-                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), (ushort)(6), new ModbusResponceProc(UpdateUIArchiveHourView), par);
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 6), 6, new ModbusResponceProc(UpdateUIArchiveHourView), par);
                     }
                     else
                         if (param.arg_4 == 2)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
                         // Daily and monthly records keep only 4 registers per channel.
-                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), 4, new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
                     }
                     else
                         if (param.arg_4 == 3)
                     {
                         par.arg_5 = param.arg_5 + chanel_num.ToString() + "\t";
-                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), (ushort)(4), new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
+                        ArchiveAddRequest((ushort)(param.arg_3 + 2 + (chanel_num - 1) * 4), 4, new ModbusResponceProc(UpdateUIArchiveMonthDayView), par);
                     }
                     dispatcher_ui.InvokeAsync(() =>
                     {
@@ -357,9 +357,9 @@ namespace PulseCounter
                 if (file_writer == null)
                     return;
                 string s = (param.arg_5 + "00-29" + "\t" + param.arg_1.ToString() + "\t");
-                file_writer.WriteLine(s + (param.arg_2 == 0 ? "нет данных" : ((uint)mbregtouint32(result[0], result[1]) ).ToString()));
+                file_writer.WriteLine(s + (param.arg_2 == 0 ? "нет данных" : mbregtouint32(result[0], result[1]).ToString()));
                 s = (param.arg_5 + "30-59" + "\t" + param.arg_1.ToString() + "\t");
-                file_writer.WriteLine(s + (param.arg_2 == 0 ? "нет данных" : ((uint)mbregtouint32(result[2], result[3]) ).ToString()) + "\t\t" + (param.arg_2 == 0 ? "нет данных" : "\t" + ((uint)mbregtouint32(result[4], result[5]) ).ToString()));
+                file_writer.WriteLine(s + (param.arg_2 == 0 ? "нет данных" : mbregtouint32(result[2], result[3]).ToString()) + "\t\t" + (param.arg_2 == 0 ? "нет данных" : "\t" + mbregtouint32(result[4], result[5]).ToString()));
                 CheckCloseFileWriter();
             });
         }
@@ -377,8 +377,8 @@ namespace PulseCounter
                 if (file_writer == null)
                     return;
                 // An hour is the sum of its two half-hour counts.
-                uint total = (uint)( mbregtouint32(result[0], result[1]) + mbregtouint32(result[2], result[3]) );
-                uint tariff = (uint)mbregtouint32(result[4], result[5]);
+                uint total = mbregtouint32(result[0], result[1]) + mbregtouint32(result[2], result[3]);
+                uint tariff = mbregtouint32(result[4], result[5]);
 
                 file_writer.WriteLine(param.arg_5 + (param.arg_2 == 0 ? "нет данных" : total.ToString()) + "\t\t" + (param.arg_2 == 0 ? "нет данных" : "\t" + tariff.ToString()));
                 CheckCloseFileWriter();
@@ -392,7 +392,7 @@ namespace PulseCounter
             {
                 if (file_writer == null)
                     return;
-                file_writer.WriteLine(param.arg_5 + (param.arg_2 == 0 ? "нет данных" : ((uint)mbregtouint32(result[0], result[1]) ).ToString()) + "\t\t" + (param.arg_2 == 0 ? "нет данных" : "\t" + ((uint)mbregtouint32(result[2], result[3]) ).ToString()));
+                file_writer.WriteLine(param.arg_5 + (param.arg_2 == 0 ? "нет данных" : mbregtouint32(result[0], result[1]).ToString()) + "\t\t" + (param.arg_2 == 0 ? "нет данных" : "\t" + mbregtouint32(result[2], result[3]).ToString()));
                 CheckCloseFileWriter();
             });
         }
