@@ -203,16 +203,16 @@ namespace PulseCounter
 
                 case 2://СУТОЧНЫЙ
                     {
-                        uint count_hours, req_dt, fin_dt;
+                        uint count_days, req_dt, fin_dt;
 
                         req_dt = GetTimestampFromDateTime(loop_dt, 2);
                         fin_dt = GetTimestampFromDateTime(stop_dt, 2);
                         // Days are counted between dates with the hour dropped, plus one so the
                         // end day is included.
-                        count_hours = (uint)(stop_dt.Date - loop_dt.Date).Days + 1;
-                        count_request = (int)count_hours * num_channels;
+                        count_days = (uint)(stop_dt.Date - loop_dt.Date).Days + 1;
+                        count_request = (int)count_days * num_channels;
                         current_request = 0;
-                        progressReport.Maximum = count_request * 2 + (int)count_hours;
+                        progressReport.Maximum = count_request * 2 + (int)count_days;
                         do
                         {
                             // C# has no octal literals, so the leading zero is ignored and this is
@@ -235,17 +235,17 @@ namespace PulseCounter
 
                 case 3://МЕСЯЧНЫЙ
                     {
-                        uint count_hours, req_dt, fin_dt;
+                        uint count_months, req_dt, fin_dt;
 
                         req_dt = GetTimestampFromDateTime(loop_dt, 3);
                         fin_dt = GetTimestampFromDateTime(stop_dt, 3);
 
                         // Counts calendar months inclusively. Nov 2023 to Feb 2024 gives 12 + 2 -
                         // 11 + 1 = 4.
-                        count_hours = (uint)((stop_dt.Year - loop_dt.Year) * 12 + stop_dt.Month - loop_dt.Month + 1);
-                        count_request = (int)count_hours * num_channels;
+                        count_months = (uint)((stop_dt.Year - loop_dt.Year) * 12 + stop_dt.Month - loop_dt.Month + 1);
+                        count_request = (int)count_months * num_channels;
                         current_request = 0;
-                        progressReport.Maximum = count_request * 2 + (int)count_hours;
+                        progressReport.Maximum = count_request * 2 + (int)count_months;
 
                         string[] name_mnth = new string[] { "январь", "февраль", "март", "апрель", "май", "июнь", "июль", "август","сентябрь", "октябрь", "ноябрь", "декабрь" };
                         do
