@@ -215,10 +215,9 @@ namespace PulseCounter
                         progressReport.Maximum = count_request * 2 + (int)count_days;
                         do
                         {
-                            // C# has no octal literals, so the leading zero is ignored and this is
-                            // decimal 40000. Each day's record is 18 registers and each month
-                            // block is 558 (31 * 18).
-                            addr_reg = (ushort)(040000 + (loop_dt.Day - 1) * 18 + (loop_dt.Month - 1) * 558);
+                            // Each day's record is 18 registers and each month block is 558
+                            // (31 * 18).
+                            addr_reg = (ushort)(40000 + (loop_dt.Day - 1) * 18 + (loop_dt.Month - 1) * 558);
                             param.arg_1 = req_dt;
                             param.arg_2 = channels;
                             param.arg_3 = addr_reg;
@@ -250,9 +249,8 @@ namespace PulseCounter
                         string[] name_mnth = new string[] { "январь", "февраль", "март", "апрель", "май", "июнь", "июль", "август","сентябрь", "октябрь", "ноябрь", "декабрь" };
                         do
                         {
-                            // This is decimal 46848, because the leading zero does not make it
-                            // octal. Each monthly record is 18 registers.
-                            addr_reg = (ushort)(046848 + (loop_dt.Month- 1) * 18);
+                            // Each monthly record is 18 registers.
+                            addr_reg = (ushort)(46848 + (loop_dt.Month- 1) * 18);
                             param.arg_1 = req_dt;
                             param.arg_2 = channels;
                             param.arg_3 = addr_reg;
