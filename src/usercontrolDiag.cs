@@ -269,7 +269,7 @@ namespace PulseCounter
             // Packs two 16-bit Modbus registers into one 32-bit count, low word first. Each word
             // is cut to 16 bits, so a negative int reads as its unsigned pattern. Example: low
             // 0x5678 and high 0x1234 give 0x12345678 (305419896).
-            return ((UInt32)((ushort)low_word) | (UInt32)((ushort)high_word << 16));
+            return (ushort)low_word | (UInt32)((ushort)high_word << 16);
         }
 
     }
