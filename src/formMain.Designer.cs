@@ -244,13 +244,12 @@ namespace PulseCounter
                 DialogResult res = MessageBox.Show("Функция определения сетевого адреса будет корректно работать только если на шине находится одно устройство.\nПродолжить выполнение?", "Информация", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if (res == DialogResult.Yes)
                 {
-                    bool ok = false;
                     if (modbus_test != null)
                         modbus_test.Disconnect();
                     modbus_test = new ModbusProvider(250, comboUartPorts.Text, 9600, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One);
                     if (modbus_test != null)
                     {
-                        ok = modbus_test.Connect();
+                        modbus_test.Connect();
                         modbus_test.ModbusAddRequest(0x03, 0, 1, new ModbusResponceProc(ViewNetAddress), new ModbusErrorTimeout(ModbusTimeout));
                     }
                 }
