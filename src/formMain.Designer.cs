@@ -148,9 +148,7 @@ namespace PulseCounter
 
         private void buttonUartOpen_Click(object sender, EventArgs e)
         {
-            Button temp_b = (Button)sender;
-
-            switch (Convert.ToInt32(temp_b.Tag))
+            switch (Convert.ToInt32(((Button)sender).Tag))
             {
                 case 0:
 
